@@ -1,0 +1,10 @@
+namespace Cube.Note
+{
+    public interface IAggregator
+    {
+    }
+
+    public class EventAggregator : IAggregator
+    {
+    }
+}
